@@ -1,0 +1,10 @@
+namespace Ticket207677_EnumToShapeColor {
+    /// <summary>
+    /// Good is 0, so a new Message defaults to Good.
+    /// </summary>
+    public enum Status {
+        Good,
+        Bad,
+        Warning
+    }
+}
